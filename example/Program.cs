@@ -16,17 +16,7 @@ foreach (var arg in args)
         PlayerPrefs.SetInt(key, int.Parse(value));
 }
 
-var screen = new level_select
-{
-    oneStar = new GUIStyle { name = "oneStar" },
-    twoStar = new GUIStyle { name = "twoStar" },
-    threeStar = new GUIStyle { name = "threeStar" },
-    kilitli = new GUIStyle { name = "kilitli" },
-    bos = new GUIStyle { name = "bos" },
-    testArea = new GUIStyle { name = "testArea" },
-    loadingBos = new GameObject("loadingBos"),
-    loading = new GUIText(),
-};
+var screen = Scenes.LevelSelect();
 screen.Start();
 screen.OnGUI();
 foreach (var (rect, text, style) in GUI.buttons)
@@ -36,11 +26,36 @@ Console.WriteLine($"scene asked for: {Application.levelToLoad ?? "none"}");
 
 if (Application.levelToLoad == "TheCity")
 {
-    // The layouts' art is not in the project, so each prefab is a blank placeholder of its name.
-    var city = new level_secimi();
-    foreach (var field in typeof(level_secimi).GetFields().Where(f => f.FieldType == typeof(GameObject)))
-        field.SetValue(city, new GameObject(field.Name));
-    city.Awake();
+    Scenes.TheCity().Awake();
     foreach (var placed in UnityEngine.Object.placed)
         Console.WriteLine($"placed {placed.name} at {placed.position}");
+}
+
+/// <summary>
+/// The two scenes' objects as their scene files would set them up.
+/// </summary>
+public static class Scenes
+{
+    public static level_select LevelSelect() => new level_select
+    {
+        oneStar = new GUIStyle { name = "oneStar" },
+        twoStar = new GUIStyle { name = "twoStar" },
+        threeStar = new GUIStyle { name = "threeStar" },
+        kilitli = new GUIStyle { name = "kilitli" },
+        bos = new GUIStyle { name = "bos" },
+        testArea = new GUIStyle { name = "testArea" },
+        loadingBos = new GameObject("loadingBos"),
+        loading = new GUIText(),
+    };
+
+    /// <summary>
+    /// The layouts' art is not in the project, so each prefab is a blank placeholder of its name.
+    /// </summary>
+    public static level_secimi TheCity()
+    {
+        var city = new level_secimi();
+        foreach (var field in typeof(level_secimi).GetFields().Where(f => f.FieldType == typeof(GameObject)))
+            field.SetValue(city, new GameObject(field.Name));
+        return city;
+    }
 }

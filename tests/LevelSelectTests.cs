@@ -8,17 +8,7 @@ using Xunit;
 
 public class LevelSelectTests
 {
-    readonly level_select screen = new level_select
-    {
-        oneStar = new GUIStyle { name = "oneStar" },
-        twoStar = new GUIStyle { name = "twoStar" },
-        threeStar = new GUIStyle { name = "threeStar" },
-        kilitli = new GUIStyle { name = "kilitli" },
-        bos = new GUIStyle { name = "bos" },
-        testArea = new GUIStyle { name = "testArea" },
-        loadingBos = new GameObject("loadingBos"),
-        loading = new GUIText(),
-    };
+    readonly level_select screen = Scenes.LevelSelect();
 
     public LevelSelectTests()
     {
@@ -127,21 +117,13 @@ public class LevelSelectTests
         Assert.False(screen.loadingBos.activeSelf);
     }
 
-    static level_secimi TheCity()
-    {
-        var city = new level_secimi();
-        foreach (var field in typeof(level_secimi).GetFields().Where(f => f.FieldType == typeof(GameObject)))
-            field.SetValue(city, new GameObject(field.Name));
-        return city;
-    }
-
     [Fact]
     public void TheCityPlacesThePickedLevel()
     {
         PlayerPrefs.SetInt("level2", 5);
         Draw(200, 170);
 
-        TheCity().Awake();
+        Scenes.TheCity().Awake();
 
         var placed = Assert.Single(UnityEngine.Object.placed);
         Assert.Equal("lvl2(Clone)", placed.name);
@@ -151,7 +133,7 @@ public class LevelSelectTests
     [Fact]
     public void TheCityWithNoPickPlacesNothing()
     {
-        TheCity().Awake();
+        Scenes.TheCity().Awake();
 
         Assert.Empty(UnityEngine.Object.placed);
     }
