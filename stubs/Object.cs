@@ -50,7 +50,7 @@ namespace UnityEngine
     {
     }
 
-    public class GUIText : MonoBehaviour
+    public class GUIText : Object
     {
         public int fontSize;
     }
