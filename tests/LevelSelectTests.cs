@@ -15,8 +15,6 @@ public class LevelSelectTests
         Screen.width = 1280;
         Screen.height = 720;
         PlayerPrefs.DeleteAll();
-        GUI.buttons.Clear();
-        GUI.click = null;
         Application.levelToLoad = null;
         UnityEngine.Object.placed.Clear();
         screen.Start();
