@@ -2,6 +2,7 @@
 // one OnGUI pass, and when "TheCity" is asked for, sets up that scene and runs Awake.
 // dotnet run --project example -- [screen=WIDTHxHEIGHT] [click=X,Y] [KEY=N ...]
 using System;
+using System.Globalization;
 using System.Linq;
 using UnityEngine;
 
@@ -11,7 +12,7 @@ foreach (var arg in args)
     if (key == "screen")
         (Screen.width, Screen.height) = (int.Parse(value.Split('x')[0]), int.Parse(value.Split('x')[1]));
     else if (key == "click")
-        GUI.click = new Vector3(float.Parse(value.Split(',')[0]), float.Parse(value.Split(',')[1]), 0);
+        GUI.click = new Vector3(float.Parse(value.Split(',')[0], CultureInfo.InvariantCulture), float.Parse(value.Split(',')[1], CultureInfo.InvariantCulture), 0);
     else
         PlayerPrefs.SetInt(key, int.Parse(value));
 }

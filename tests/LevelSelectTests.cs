@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -134,5 +135,22 @@ public class LevelSelectTests
         Scenes.TheCity().Awake();
 
         Assert.Empty(UnityEngine.Object.placed);
+    }
+
+    [Fact]
+    public void TheStartReadsADecimalClickAlikeInEveryCulture()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            typeof(Scenes).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "click=80.5,170" } });
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+
+        Assert.Equal(new[] { "level1" }, FlagsSet());
     }
 }
