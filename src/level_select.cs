@@ -133,9 +133,9 @@ public class level_select : MonoBehaviour
     int lvl40_star;
 
     /// <summary>
-    /// Holds the font size as a boxed int, so every use unboxes it with Convert.ToInt32.
+    /// Font size given to every text style, worked out from the screen width on each OnGUI call.
     /// </summary>
-    object ekranOran;
+    int ekranOran;
 
     multiTouch multi;
 
@@ -344,12 +344,12 @@ public class level_select : MonoBehaviour
 
         // Every text style gets the same size, so numbers look alike across tiles of different
         // star styles. kilitli is left alone because its tiles carry no label.
-        bos.fontSize = System.Convert.ToInt32(((object)(ekranOran)));
-        oneStar.fontSize = System.Convert.ToInt32(((object)(ekranOran)));
-        twoStar.fontSize = System.Convert.ToInt32(((object)(ekranOran)));
-        threeStar.fontSize = System.Convert.ToInt32(((object)(ekranOran)));
-        testArea.fontSize = System.Convert.ToInt32(((object)(ekranOran)));
-        loading.fontSize = System.Convert.ToInt32(((object)(ekranOran)));
+        bos.fontSize = ekranOran;
+        oneStar.fontSize = ekranOran;
+        twoStar.fontSize = ekranOran;
+        threeStar.fontSize = ekranOran;
+        testArea.fontSize = ekranOran;
+        loading.fontSize = ekranOran;
 
         // Progress is read on every OnGUI call. OnGUI runs at least once per frame and once per
         // GUI event, so a value saved elsewhere shows on the next event without reopening the
