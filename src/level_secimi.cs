@@ -100,97 +100,95 @@ public class level_secimi : MonoBehaviour
     /// </summary>
     public virtual void Awake()
     {
-        // Each flag is compared against true, so only flags set to true place a layout.
-        bool condition = true;
         // Every layout is placed at (1, 1, 1) with no rotation, so each layout prefab must carry
         // its own offsets relative to that point.
-        var vector = new Vector3(1, 1, 1);
+        var position = new Vector3(1, 1, 1);
         // The checks are independent ifs, not else-if. If two flags are true, both layouts spawn
         // on top of each other. If no flag is true, nothing spawns and the scene stays empty.
-        if (level_select.level1 == condition)
-            Instantiate(lvl1, vector, Quaternion.identity);
-        if (level_select.level2 == condition)
-            Instantiate(lvl2, vector, Quaternion.identity);
-        if (level_select.level3 == condition)
-            Instantiate(lvl3, vector, Quaternion.identity);
-        if (level_select.level4 == condition)
-            Instantiate(lvl4, vector, Quaternion.identity);
-        if (level_select.level5 == condition)
-            Instantiate(lvl5, vector, Quaternion.identity);
-        if (level_select.level6 == condition)
-            Instantiate(lvl6, vector, Quaternion.identity);
-        if (level_select.level7 == condition)
-            Instantiate(lvl7, vector, Quaternion.identity);
-        if (level_select.level8 == condition)
-            Instantiate(lvl8, vector, Quaternion.identity);
-        if (level_select.level9 == condition)
-            Instantiate(lvl9, vector, Quaternion.identity);
-        if (level_select.level10 == condition)
-            Instantiate(lvl10, vector, Quaternion.identity);
-        if (level_select.level11 == condition)
-            Instantiate(lvl11, vector, Quaternion.identity);
-        if (level_select.level12 == condition)
-            Instantiate(lvl12, vector, Quaternion.identity);
-        if (level_select.level13 == condition)
-            Instantiate(lvl13, vector, Quaternion.identity);
-        if (level_select.level14 == condition)
-            Instantiate(lvl14, vector, Quaternion.identity);
-        if (level_select.level15 == condition)
-            Instantiate(lvl15, vector, Quaternion.identity);
-        if (level_select.level16 == condition)
-            Instantiate(lvl16, vector, Quaternion.identity);
-        if (level_select.level17 == condition)
-            Instantiate(lvl17, vector, Quaternion.identity);
-        if (level_select.level18 == condition)
-            Instantiate(lvl18, vector, Quaternion.identity);
-        if (level_select.level19 == condition)
-            Instantiate(lvl19, vector, Quaternion.identity);
-        if (level_select.level20 == condition)
-            Instantiate(lvl20, vector, Quaternion.identity);
-        if (level_select.level21 == condition)
-            Instantiate(lvl21, vector, Quaternion.identity);
-        if (level_select.level22 == condition)
-            Instantiate(lvl22, vector, Quaternion.identity);
-        if (level_select.level23 == condition)
-            Instantiate(lvl23, vector, Quaternion.identity);
-        if (level_select.level24 == condition)
-            Instantiate(lvl24, vector, Quaternion.identity);
-        if (level_select.level25 == condition)
-            Instantiate(lvl25, vector, Quaternion.identity);
-        if (level_select.level26 == condition)
-            Instantiate(lvl26, vector, Quaternion.identity);
-        if (level_select.level27 == condition)
-            Instantiate(lvl27, vector, Quaternion.identity);
-        if (level_select.level28 == condition)
-            Instantiate(lvl28, vector, Quaternion.identity);
-        if (level_select.level29 == condition)
-            Instantiate(lvl29, vector, Quaternion.identity);
-        if (level_select.level30 == condition)
-            Instantiate(lvl30, vector, Quaternion.identity);
-        if (level_select.level31 == condition)
-            Instantiate(lvl31, vector, Quaternion.identity);
-        if (level_select.level32 == condition)
-            Instantiate(lvl32, vector, Quaternion.identity);
-        if (level_select.level33 == condition)
-            Instantiate(lvl33, vector, Quaternion.identity);
-        if (level_select.level34 == condition)
-            Instantiate(lvl34, vector, Quaternion.identity);
-        if (level_select.level35 == condition)
-            Instantiate(lvl35, vector, Quaternion.identity);
-        if (level_select.level36 == condition)
-            Instantiate(lvl36, vector, Quaternion.identity);
-        if (level_select.level37 == condition)
-            Instantiate(lvl37, vector, Quaternion.identity);
-        if (level_select.level38 == condition)
-            Instantiate(lvl38, vector, Quaternion.identity);
-        if (level_select.level39 == condition)
-            Instantiate(lvl39, vector, Quaternion.identity);
-        if (level_select.level40 == condition)
-            Instantiate(lvl40, vector, Quaternion.identity);
+        if (level_select.level1)
+            Instantiate(lvl1, position, Quaternion.identity);
+        if (level_select.level2)
+            Instantiate(lvl2, position, Quaternion.identity);
+        if (level_select.level3)
+            Instantiate(lvl3, position, Quaternion.identity);
+        if (level_select.level4)
+            Instantiate(lvl4, position, Quaternion.identity);
+        if (level_select.level5)
+            Instantiate(lvl5, position, Quaternion.identity);
+        if (level_select.level6)
+            Instantiate(lvl6, position, Quaternion.identity);
+        if (level_select.level7)
+            Instantiate(lvl7, position, Quaternion.identity);
+        if (level_select.level8)
+            Instantiate(lvl8, position, Quaternion.identity);
+        if (level_select.level9)
+            Instantiate(lvl9, position, Quaternion.identity);
+        if (level_select.level10)
+            Instantiate(lvl10, position, Quaternion.identity);
+        if (level_select.level11)
+            Instantiate(lvl11, position, Quaternion.identity);
+        if (level_select.level12)
+            Instantiate(lvl12, position, Quaternion.identity);
+        if (level_select.level13)
+            Instantiate(lvl13, position, Quaternion.identity);
+        if (level_select.level14)
+            Instantiate(lvl14, position, Quaternion.identity);
+        if (level_select.level15)
+            Instantiate(lvl15, position, Quaternion.identity);
+        if (level_select.level16)
+            Instantiate(lvl16, position, Quaternion.identity);
+        if (level_select.level17)
+            Instantiate(lvl17, position, Quaternion.identity);
+        if (level_select.level18)
+            Instantiate(lvl18, position, Quaternion.identity);
+        if (level_select.level19)
+            Instantiate(lvl19, position, Quaternion.identity);
+        if (level_select.level20)
+            Instantiate(lvl20, position, Quaternion.identity);
+        if (level_select.level21)
+            Instantiate(lvl21, position, Quaternion.identity);
+        if (level_select.level22)
+            Instantiate(lvl22, position, Quaternion.identity);
+        if (level_select.level23)
+            Instantiate(lvl23, position, Quaternion.identity);
+        if (level_select.level24)
+            Instantiate(lvl24, position, Quaternion.identity);
+        if (level_select.level25)
+            Instantiate(lvl25, position, Quaternion.identity);
+        if (level_select.level26)
+            Instantiate(lvl26, position, Quaternion.identity);
+        if (level_select.level27)
+            Instantiate(lvl27, position, Quaternion.identity);
+        if (level_select.level28)
+            Instantiate(lvl28, position, Quaternion.identity);
+        if (level_select.level29)
+            Instantiate(lvl29, position, Quaternion.identity);
+        if (level_select.level30)
+            Instantiate(lvl30, position, Quaternion.identity);
+        if (level_select.level31)
+            Instantiate(lvl31, position, Quaternion.identity);
+        if (level_select.level32)
+            Instantiate(lvl32, position, Quaternion.identity);
+        if (level_select.level33)
+            Instantiate(lvl33, position, Quaternion.identity);
+        if (level_select.level34)
+            Instantiate(lvl34, position, Quaternion.identity);
+        if (level_select.level35)
+            Instantiate(lvl35, position, Quaternion.identity);
+        if (level_select.level36)
+            Instantiate(lvl36, position, Quaternion.identity);
+        if (level_select.level37)
+            Instantiate(lvl37, position, Quaternion.identity);
+        if (level_select.level38)
+            Instantiate(lvl38, position, Quaternion.identity);
+        if (level_select.level39)
+            Instantiate(lvl39, position, Quaternion.identity);
+        if (level_select.level40)
+            Instantiate(lvl40, position, Quaternion.identity);
         // Level 41 is the last one handled. A new level needs a new lvl field, a matching flag on
         // level_select, and one more check here.
-        if (level_select.level41 == condition)
-            Instantiate(lvl41, vector, Quaternion.identity);
+        if (level_select.level41)
+            Instantiate(lvl41, position, Quaternion.identity);
     }
 
     public virtual void Update()
