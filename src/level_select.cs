@@ -1,9 +1,5 @@
 using System;
-using System.Xml.Serialization;
 using UnityEngine;
-using UnityScript;
-using UnityScript.Lang;
-using Boo.Lang;
 
 /// <summary>
 /// Level-select screen drawn with the immediate-mode GUI. Each OnGUI call re-reads progress from
